@@ -1,0 +1,28 @@
+using System.IO;
+using System.Reflection;
+using BepInEx;
+using HarmonyLib;
+
+namespace Meltavan.Fortnite_SCAR
+{
+    [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
+    public partial class Fortnite_SCARPlugin : BaseUnityPlugin
+    {
+        static Fortnite_SCARPlugin()
+        {
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+
+        private void Awake()
+        {
+            Logger = base.Logger;
+            LoadAssets();
+        }
+
+        private void LoadAssets()
+        {
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.Fortnite_SCAR");
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Meltavan.Fortnite_SCAR", "", "", "fortnite scar", "");
+        }
+    }
+}
