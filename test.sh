@@ -1,0 +1,1 @@
+dotnet run | grep -x "$PWD/bin/Debug/net10.0/fortnite scar"
